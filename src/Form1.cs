@@ -167,16 +167,15 @@ namespace OpenBVE_rail_data_generator
             {
                 case     0:
                     {
-                        // A start of 0 or less, or an end not beyond the start, is rejected, so a
-                        // route cannot start at mileage 0.
-                        if (op > 0L & fp > op)
+                        // A start of 0 or less, an end not beyond the start, or a block length
+                        // of 0 or less is rejected, so a route cannot start at mileage 0.
+                        if (op > 0L & fp > op & itv > 0)
                         {
                             long tp;
                             // From here on, positions are relative to the start mileage: op
                             // becomes 0, fp becomes the span length, and tp keeps the absolute
                             // start. Cubicf, Linearf and Vf all read these shifted op and fp, so
-                            // this shift must happen before the loop. An itv of 0 makes the modulo
-                            // throw.
+                            // this shift must happen before the loop.
                             if (op % itv == 0L)
                             {
                                 tp = op;
@@ -197,7 +196,7 @@ namespace OpenBVE_rail_data_generator
                             }
 
                             // 初始化完成后，开始循环
-                            do
+                            while (!(ptem > fp))
                             {
                                 // The mileage is printed as ptem+tp, the absolute value, while the
                                 // curves are evaluated at the relative ptem.
@@ -213,7 +212,6 @@ namespace OpenBVE_rail_data_generator
                                 Tout.Text = Tout.Text + "\r\n";
                                 ptem = ptem + itv;
                             }
-                            while (!(ptem > fp));
                         }
                         else
                         {
@@ -225,7 +223,7 @@ namespace OpenBVE_rail_data_generator
                 case     1:
                     {
                         // 直线
-                        if (op > 0L & fp > op)
+                        if (op > 0L & fp > op & itv > 0)
                         {
                             long tp;
                             // Same shift as the cubic branch; keep both in step.
@@ -245,7 +243,7 @@ namespace OpenBVE_rail_data_generator
                             }
 
                             // 初始化完成后，开始循环
-                            do
+                            while (!(ptem > fp))
                             {
                                 Tout.Text = Tout.Text + Conversions.ToString(ptem + tp) + "\r\n";
                                 Tout.Text = Tout.Text + temp + ".Rail " + Conversions.ToString(rid) + "; ";
@@ -259,7 +257,6 @@ namespace OpenBVE_rail_data_generator
                                 Tout.Text = Tout.Text + "\r\n";
                                 ptem = ptem + itv;
                             }
-                            while (!(ptem > fp));
                         }
                         else
                         {

@@ -129,15 +129,18 @@ public class Form1Tests
     }
 
     [Fact]
-    public void InvalidMileageShowsTheBoxAndWritesNothing()
+    public void InvalidMileageOrIntervalShowsTheBoxAndWritesNothing()
     {
-        // A start of 0 on the cubic tab, an end not beyond the start on the linear one.
-        foreach (var range in new[] { new[] { "0", "100" }, new[] { "200", "200" } })
+        // A start of 0 or an empty interval on the cubic tab, an end not beyond the start or an
+        // interval of 0 on the linear one.
+        foreach (var range in new[] { new[] { "0", "100", "25" }, new[] { "110", "300", "" },
+            new[] { "200", "200", "25" }, new[] { "100", "200", "0" } })
         {
-            using (var form = range[0] == "0" ? Cubic() : Linear())
+            using (var form = range[0] == "0" || range[2] == "" ? Cubic() : Linear())
             using (var dismiss = new Timer { Interval = 300 })
             {
                 Mileage(form, range[0], range[1]);
+                form.Titv.Text = range[2];
                 var shown = false;
                 // Closes the modal box once it is up, so the click returns.
                 dismiss.Tick += (s, e) =>
