@@ -153,11 +153,11 @@ namespace OpenBVE_rail_data_generator
             vfd = Conversions.ToSingle(Val(Tvfd.Text));
             vol = Conversions.ToSingle(Val(Tvol.Text));
             vfl = Conversions.ToSingle(Val(Tvfl.Text));
-            op = Conversions.ToLong(((long)Conversion.Int(Val(Top.Text))));
-            fp = Conversions.ToLong(((long)Conversion.Int(Val(Tfp.Text))));
+            op = (long)Conversion.Int(Val(Top.Text));
+            fp = (long)Conversion.Int(Val(Tfp.Text));
             // The block length defaults to 25, matching the designer text of Titv.
-            itv = Conversions.ToInteger(((long)Conversion.Int(Val(Titv.Text))));
-            rid = Conversions.ToLong(((long)Conversion.Int(Val(Trid.Text))));
+            itv = Conversions.ToInteger((long)Conversion.Int(Val(Titv.Text)));
+            rid = (long)Conversion.Int(Val(Trid.Text));
             string temp;
             if (tab_outp == 1)
                 temp = "\t";
@@ -206,7 +206,7 @@ namespace OpenBVE_rail_data_generator
                                 if (chv == 1)
                                 {
                                     Tout.Text = Tout.Text + "; ";
-                                    Tout.Text = Conversions.ToString(Tout.Text + Vf() + ";");
+                                    Tout.Text = Tout.Text + Vf() + ";";
                                 }
 
                                 Tout.Text = Tout.Text + "\r\n";
@@ -247,11 +247,11 @@ namespace OpenBVE_rail_data_generator
                             {
                                 Tout.Text = Tout.Text + Conversions.ToString(ptem + tp) + "\r\n";
                                 Tout.Text = Tout.Text + temp + ".Rail " + Conversions.ToString(rid) + "; ";
-                                Tout.Text = Conversions.ToString(Tout.Text + Linearf(op, fp, hol, hfl, ptem));
+                                Tout.Text = Tout.Text + Linearf(op, fp, hol, hfl, ptem);
                                 if (chv == 1)
                                 {
                                     Tout.Text = Tout.Text + "; ";
-                                    Tout.Text = Conversions.ToString(Tout.Text + Vf() + ";");
+                                    Tout.Text = Tout.Text + Vf() + ";";
                                 }
 
                                 Tout.Text = Tout.Text + "\r\n";
@@ -274,7 +274,7 @@ namespace OpenBVE_rail_data_generator
             ca = Conversions.ToSingle(Val(Tca.Text));
             // Converts degrees to a slope with tan, using 3.1415926 for pi. For example, 45 gives
             // 1, and 90 gives a very large value.
-            Tcd.Text = Conversions.ToString(Val(Strings.Format(Val((object)Math.Tan(ca / 180f * 3.1415926)), "#.###")));
+            Tcd.Text = Conversions.ToString(Val(Strings.Format(Val(Math.Tan(ca / 180f * 3.1415926)), "#.###")));
         }
         private void Tcd_Keyup(object sender, EventArgs e)
         {
@@ -282,7 +282,7 @@ namespace OpenBVE_rail_data_generator
             cd = Conversions.ToSingle(Val(Tcd.Text));
             // Converts a slope back to degrees with atan, rounded to two decimals. For example, 1
             // gives 45.
-            Tca.Text = Conversions.ToString(Val(Strings.Format(Val((object)(Math.Atan(cd) * 180d / 3.1415926)), "#.##")));
+            Tca.Text = Conversions.ToString(Val(Strings.Format(Val(Math.Atan(cd) * 180d / 3.1415926), "#.##")));
         }
 
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
