@@ -47,8 +47,7 @@ namespace OpenBVE_rail_data_generator
             float d = (float)(h1 - Math.Pow(a1, 3.0d) * a - Math.Pow(a1, 2.0d) * b - a1 * c);
             // Rounds to three decimals by formatting and parsing back, so every printed value
             // carries at most three decimals.
-            float e = Conversions.ToSingle(Conversion.Val(Strings.Format(a * Math.Pow(x, 3.0d) + b * Math.Pow(x, 2.0d) + c * x + d, "#.###")));
-            return e;
+            return Conversions.ToSingle(Conversion.Val(Strings.Format(a * Math.Pow(x, 3.0d) + b * Math.Pow(x, 2.0d) + c * x + d, "#.###")));
         }
 
         /* 计算y值
@@ -62,9 +61,8 @@ namespace OpenBVE_rail_data_generator
             // Straight line through (a1,d1) and (a2,d2). Equal a1 and a2 divide by zero.
             float m = (d2 - d1) / (a2 - a1);
             float n = d1 - m * a1;
-            float o = Conversions.ToSingle(Conversion.Val(Strings.Format(m * x + n, "#.###")));
             // The value is returned boxed, so callers convert it back with Conversions.ToSingle.
-            return o;
+            return Conversions.ToSingle(Conversion.Val(Strings.Format(m * x + n, "#.###")));
         }
 
         /* 计算垂直坐标
@@ -158,11 +156,11 @@ namespace OpenBVE_rail_data_generator
             // The block length defaults to 25, matching the designer text of Titv.
             itv = Conversions.ToInteger((long)Conversion.Int(Val(Titv.Text)));
             rid = (long)Conversion.Int(Val(Trid.Text));
-            string temp;
+            string prefix;
             if (tab_outp == 1)
-                temp = "\t";
+                prefix = "\t";
             else
-                temp = "";
+                prefix = "";
             switch (TabControl1.SelectedIndex)
             {
                 case     0:
@@ -201,7 +199,7 @@ namespace OpenBVE_rail_data_generator
                                 // The mileage is printed as ptem+tp, the absolute value, while the
                                 // curves are evaluated at the relative ptem.
                                 Tout.Text = Tout.Text + Conversions.ToString(ptem + tp) + "\r\n";
-                                Tout.Text = Tout.Text + temp + ".Rail " + Conversions.ToString(rid) + "; ";
+                                Tout.Text = Tout.Text + prefix + ".Rail " + Conversions.ToString(rid) + "; ";
                                 Tout.Text = Tout.Text + Conversions.ToString(Cubicf(op, fp, hop, hfp, hod, hfd, ptem));
                                 if (chv == 1)
                                 {
@@ -246,7 +244,7 @@ namespace OpenBVE_rail_data_generator
                             while (!(ptem > fp))
                             {
                                 Tout.Text = Tout.Text + Conversions.ToString(ptem + tp) + "\r\n";
-                                Tout.Text = Tout.Text + temp + ".Rail " + Conversions.ToString(rid) + "; ";
+                                Tout.Text = Tout.Text + prefix + ".Rail " + Conversions.ToString(rid) + "; ";
                                 Tout.Text = Tout.Text + Linearf(op, fp, hol, hfl, ptem);
                                 if (chv == 1)
                                 {
@@ -299,8 +297,8 @@ namespace OpenBVE_rail_data_generator
                     // Slope of the linear horizontal segment: offset change divided by mileage
                     // span. For example, 0 to 2 over 100 to 200 gives 0.02. It is shown only when
                     // start is less than end and both offsets are filled in.
-                    var dvr = Conversions.ToSingle(Val(Strings.Format((Val(Thfl.Text) - Val(Thol.Text)) / (Val(Tfp.Text) - Val(Top.Text)), "#.###")));
-                    Label15.Text = Conversions.ToString(dvr);
+                    var slope = Conversions.ToSingle(Val(Strings.Format((Val(Thfl.Text) - Val(Thol.Text)) / (Val(Tfp.Text) - Val(Top.Text)), "#.###")));
+                    Label15.Text = Conversions.ToString(slope);
                     Label14.Visible = true;
                     Label15.Visible = true;
                 }
@@ -324,8 +322,8 @@ namespace OpenBVE_rail_data_generator
                 if (string.Compare(Thol.Text, "") != 0 & string.Compare(Thfl.Text, "") != 0)
                 {
                     // Same slope as in Thol_Keyup, so that the label updates from either box.
-                    var dh = Conversions.ToSingle(Val(Strings.Format((Val(Thfl.Text) - Val(Thol.Text)) / (Val(Tfp.Text) - Val(Top.Text)), "#.###")));
-                    Label15.Text = Conversions.ToString(dh);
+                    var slope = Conversions.ToSingle(Val(Strings.Format((Val(Thfl.Text) - Val(Thol.Text)) / (Val(Tfp.Text) - Val(Top.Text)), "#.###")));
+                    Label15.Text = Conversions.ToString(slope);
                     Label14.Visible = true;
                     Label15.Visible = true;
                 }
@@ -350,8 +348,8 @@ namespace OpenBVE_rail_data_generator
                 {
                     // Slope of the linear height segment, computed the same way as the horizontal
                     // one.
-                    var dvr = Conversions.ToSingle(Val(Strings.Format((Val(Tvfl.Text) - Val(Tvol.Text)) / (Val(Tfp.Text) - Val(Top.Text)), "#.###")));
-                    Label23.Text = Conversions.ToString(dvr);
+                    var slope = Conversions.ToSingle(Val(Strings.Format((Val(Tvfl.Text) - Val(Tvol.Text)) / (Val(Tfp.Text) - Val(Top.Text)), "#.###")));
+                    Label23.Text = Conversions.ToString(slope);
                     Label16.Visible = true;
                     Label23.Visible = true;
                 }
@@ -375,8 +373,8 @@ namespace OpenBVE_rail_data_generator
                 if (string.Compare(Tvol.Text, "") != 0 & string.Compare(Tvfl.Text, "") != 0)
                 {
                     // Same slope as in Tvol_Keyup, recalculated from either box.
-                    var dvh = Conversions.ToSingle(Val(Strings.Format((Val(Tvfl.Text) - Val(Tvol.Text)) / (Val(Tfp.Text) - Val(Top.Text)), "#.###")));
-                    Label23.Text = Conversions.ToString(dvh);
+                    var slope = Conversions.ToSingle(Val(Strings.Format((Val(Tvfl.Text) - Val(Tvol.Text)) / (Val(Tfp.Text) - Val(Top.Text)), "#.###")));
+                    Label23.Text = Conversions.ToString(slope);
                     Label16.Visible = true;
                     Label23.Visible = true;
                 }
