@@ -73,14 +73,14 @@ namespace OpenBVE_rail_data_generator
             float h = 0f;
             switch (TabControl2.SelectedIndex)
             {
-                case     0:
+                case 0:
                     {
                         // The height uses the same shifted op and fp as the horizontal curve, so
                         // Vf is only meaningful inside the generation loop.
                         h = Cubicf(op, fp, vop, vfp, vod, vfd, ptem);
                         break;
                     }
-                case     1:
+                case 1:
                     {
                         h = Conversions.ToSingle(Linearf(op, fp, vol, vfl, ptem));
                         break;
@@ -163,7 +163,7 @@ namespace OpenBVE_rail_data_generator
                 prefix = "";
             switch (TabControl1.SelectedIndex)
             {
-                case     0:
+                case 0:
                     {
                         // A start of 0 or less, an end not beyond the start, or a block length
                         // of 0 or less is rejected, so a route cannot start at mileage 0.
@@ -218,7 +218,7 @@ namespace OpenBVE_rail_data_generator
 
                         break;
                     }
-                case     1:
+                case 1:
                     {
                         // 直线
                         if (op > 0L & fp > op & itv > 0)
